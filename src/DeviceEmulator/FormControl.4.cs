@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using System.IO;
+using Teltonika_Crc;
 
 namespace DeviceEmulator
 {

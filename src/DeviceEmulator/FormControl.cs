@@ -188,15 +188,15 @@ namespace DeviceEmulator
         /// </summary>
         Socket socket;
         /// <summary>
-        /// The emulator starts in the stopped state, so nothing is considered to be working until a
+        /// The emulator starts in the disconnected state, so nothing is considered to be working until a
         /// start action changes this value.
         /// </summary>
-        EmulatorState state = EmulatorState.StoppedWorking;
+        EmulatorState state = EmulatorState.disconnected;
         /// <summary>
         /// This is the device type in effect until the device selection button picks another one;
         /// data built before any selection uses this default.
         /// </summary>
-        DeviceTypeName deviceType = DeviceTypeName.Typename_MicroMrk;
+        DeviceTypeName deviceType = DeviceTypeName.XTRACK;
 
         /// <summary>
         /// Освобождение всех используемых ресурсов.

@@ -1,0 +1,109 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DeviceEmulator.Tests
+{
+    /// <summary>
+    /// Drives the real window as Program starts it: shown, clicked with PerformClick and pumped
+    /// with DoEvents, with a TcpListener on 127.0.0.1 as the server.
+    /// </summary>
+    sealed class FormDriver : IDisposable
+    {
+        public readonly FormControl Form = new FormControl();
+        public TcpListener Listener;
+        public TcpClient Peer;
+
+        public FormDriver()
+        {
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        public string Text(string name) { return Get<Control>(name).Text; }
+
+        public void Set(string name, string text) { Get<Control>(name).Text = text; }
+
+        public void Check(string name, bool on)
+        {
+            var box = Get<Control>(name);
+            if (box is RadioButton) ((RadioButton)box).Checked = on; else ((CheckBox)box).Checked = on;
+        }
+
+        /// <summary>Unticks every sensor the saved settings may have ticked and selects no event.</summary>
+        public void NoSensors()
+        {
+            foreach (var box in Form.Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckBox>()))
+                box.Checked = false;
+            Check("EvtOffRadioButton", true);
+        }
+
+        public void Click(string name)
+        {
+            Get<Button>(name).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void WaitFor(Func<bool> done)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.ElapsedMilliseconds > 5000) throw new TimeoutException("status " + Text("ConnectionStatus"));
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public void WaitStatus(string status) { WaitFor(() => Text("ConnectionStatus") == status); }
+
+        /// <summary>Points the address boxes at a new listener on 127.0.0.1.</summary>
+        public void Listen()
+        {
+            Listener = new TcpListener(IPAddress.Loopback, 0);
+            Listener.Start();
+            Set("ip3", "127"); Set("ip2", "0"); Set("ip1", "0"); Set("ip0", "1");
+            Set("port", ((IPEndPoint)Listener.LocalEndpoint).Port.ToString());
+        }
+
+        public void Connect()
+        {
+            Listen();
+            Click("buttonConnect");
+            Peer = Listener.AcceptTcpClient();
+            WaitStatus("CONNECTED");
+        }
+
+        /// <summary>One packet as the server receives it.</summary>
+        public byte[] Receive()
+        {
+            var buffer = new byte[4000];
+            Peer.ReceiveTimeout = 5000;
+            int n = Peer.GetStream().Read(buffer, 0, buffer.Length);
+            Thread.Sleep(50);
+            while (Peer.Available > 0) n += Peer.GetStream().Read(buffer, n, buffer.Length - n);
+            return buffer.Take(n).ToArray();
+        }
+
+        public void Answer(params byte[] bytes) { Peer.GetStream().Write(bytes, 0, bytes.Length); }
+
+        public void Dispose()
+        {
+            if (Peer != null) Peer.Close();
+            if (Listener != null) Listener.Stop();
+            Form.Dispose();
+        }
+    }
+}
