@@ -41,6 +41,7 @@ namespace DeviceEmulator
             buttonStopAuto.Enabled = false;
 
             deviceType = DeviceTypeName.NexTrack;
+            buttonDeviceSelect.Text = deviceType.ToString();
 
             RS485Fuel1OnCheckBox.Checked = UserSetting.EpsilonChecked;
             RS485Fuel1N.Text = UserSetting.EpsilonN.ToString();
@@ -76,6 +77,7 @@ namespace DeviceEmulator
 
             EvtOffRadioButton.Checked = UserSetting.EvtOffRadioButtonChecked;
             Fuel1EvtRadioButton.Checked = UserSetting.EpsilonEvtRadioButtonChecked;
+            Fuel2EvtRadioButton.Checked = UserSetting.DU02MEvtRadioButtonChecked;
             RFIDEvtRadioButton.Checked = UserSetting.MR9EvtRadioButtonChecked;
 
             Din1EvtRadioButton.Checked = UserSetting.Din1EvtRadioButtonChecked;
@@ -255,6 +257,7 @@ namespace DeviceEmulator
             // check above.
             UserSetting.MR9Checked = RS485RFIDOnCheckBox.Checked;
             UserSetting.EpsilonChecked = RS485Fuel1OnCheckBox.Checked;
+            UserSetting.Du02MChecked = RS485Fuel2OnCheckBox.Checked;
 
             UserSetting.Din1On = Din1OnCheckBox.Checked;
             UserSetting.Din2On = Din2OnCheckBox.Checked;

@@ -701,7 +701,8 @@ namespace DeviceEmulator
 
 		private void buttonDeviceSelect_Click(object sender, EventArgs e)
 		{
-
+			deviceType = deviceType == DeviceTypeName.TELTONIKA ? DeviceTypeName.XTRACK : deviceType + 1;
+			buttonDeviceSelect.Text = deviceType.ToString();
 		}
 
 		private void DeviceEmulator_Load(object sender, EventArgs e)
