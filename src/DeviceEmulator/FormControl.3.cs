@@ -130,6 +130,8 @@ namespace DeviceEmulator
 						//флажок Din4H
 						Din4HCheckBox.BeginInvoke(new Action<bool>((en) =>
 													 { Din4HCheckBox.Enabled = en; }), new object[] { true });
+						//разблокируем остальные поля основных настроек
+						ConnectionStatus.BeginInvoke(new Action(UnLockUserSetting));
 					}
 					else
 					{
@@ -144,7 +146,7 @@ namespace DeviceEmulator
 						// On the UI thread the same disconnected layout is applied directly. The
 						// settings fields are unlocked through UnLockUserSetting, while the
 						// cross-thread branch above unlocks each field one by one with its own
-						// BeginInvoke.
+						// BeginInvoke and then queues UnLockUserSetting for the rest.
 						ConnectionStatus.Text = "DISCONNECTED";
 
 						//блокируем кнопку Отключится

@@ -380,7 +380,7 @@ namespace DeviceEmulator
 					ut = Convert.ToUInt16(RS485Fuel2N.Text);
 					msg[n++] = (Byte)ut;
 					msg[n++] = (Byte)(ut >> 8);
-					msg[n++] = Convert.ToByte(RS485Fuel2T.Text);
+					msg[n++] = (Byte)Convert.ToSByte(RS485Fuel2T.Text);
 				}
 				// The alarm events form an else-if chain, so at most one of them is added per
 				// point, checked in this order.

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using Teltonika_Crc;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -21,6 +22,12 @@ namespace DeviceEmulator.Tests
         public TcpListener Listener;
         public TcpClient Peer;
 
+        static FormDriver()
+        {
+            // An exception in a queued UI update fails the test instead of opening a modal dialog.
+            Application.ThreadException += (sender, e) => { throw new InvalidOperationException("window failed", e.Exception); };
+        }
+
         public FormDriver()
         {
             Form.Show();
@@ -33,6 +40,9 @@ namespace DeviceEmulator.Tests
         }
 
         public string Text(string name) { return Get<Control>(name).Text; }
+
+        /// <summary>The number of a sensor label such as "ID=5".</summary>
+        public byte Number(string label) { return byte.Parse(Text(label).Split('=')[1]); }
 
         public void Set(string name, string text) { Get<Control>(name).Text = text; }
 
@@ -82,6 +92,7 @@ namespace DeviceEmulator.Tests
         {
             Listen();
             Click("buttonConnect");
+            WaitFor(() => Listener.Pending());
             Peer = Listener.AcceptTcpClient();
             WaitStatus("CONNECTED");
         }
@@ -95,6 +106,16 @@ namespace DeviceEmulator.Tests
             Thread.Sleep(50);
             while (Peer.Available > 0) n += Peer.GetStream().Read(buffer, n, buffer.Length - n);
             return buffer.Take(n).ToArray();
+        }
+
+        /// <summary>Checks the header, the little-endian length and the CRC over the packet with its CRC bytes zero.</summary>
+        public static void AssertFramed(byte header, byte[] packet)
+        {
+            Assert.Equal(header, packet[0]);
+            Assert.Equal(packet.Length, packet[1] | packet[2] << 8);
+            byte[] zeroed = (byte[])packet.Clone();
+            zeroed[3] = zeroed[4] = 0;
+            Assert.Equal(new CRC16_CCITT().Calc(zeroed, zeroed.Length), packet[3] | packet[4] << 8);
         }
 
         public void Answer(params byte[] bytes) { Peer.GetStream().Write(bytes, 0, bytes.Length); }
