@@ -98,8 +98,7 @@ namespace DeviceEmulator.Tests
                 driver.Click("buttonConnect");
                 driver.Listen();
                 driver.Click("buttonStartAuto");
-                driver.WaitFor(() => driver.Listener.Pending());
-                driver.Peer = driver.Listener.AcceptTcpClient();
+                driver.Accept();
                 byte[] login = driver.Receive();
                 FormDriver.AssertFramed(100, login);
                 driver.Answer(1);

@@ -92,9 +92,14 @@ namespace DeviceEmulator.Tests
         {
             Listen();
             Click("buttonConnect");
+            Accept();
+            WaitStatus("CONNECTED");
+        }
+
+        public void Accept()
+        {
             WaitFor(() => Listener.Pending());
             Peer = Listener.AcceptTcpClient();
-            WaitStatus("CONNECTED");
         }
 
         /// <summary>One packet as the server receives it.</summary>
