@@ -59,7 +59,6 @@ namespace DeviceEmulator.Tests
                 Assert.Equal("ANSWER OK", driver.Text("ServerAnswer"));
 
                 driver.Click("buttonDisconnect");
-                driver.Peer.Close();
                 driver.Connect();
                 driver.Click("buttonAuthorization");
                 driver.Receive();
@@ -79,7 +78,6 @@ namespace DeviceEmulator.Tests
                 Assert.Equal("DISCONNECTED", driver.Text("ConnectionStatus"));
                 Assert.True(driver.Get<Button>("buttonConnect").Enabled);
 
-                driver.Peer.Close();
                 driver.Connect();
                 driver.Peer.Close();
                 driver.WaitStatus("DISCONNECTED");

@@ -23,7 +23,6 @@ namespace DeviceEmulator.Tests
                 driver.Click("buttonDisconnect");
                 driver.Click("buttonDeviceSelect");
                 Assert.Equal("XTRACK", driver.Text("buttonDeviceSelect"));
-                driver.Peer.Close();
                 driver.Connect();
                 driver.Click("buttonAuthorization");
                 Assert.Equal(100, driver.Receive()[0]);

@@ -79,9 +79,10 @@ namespace DeviceEmulator.Tests
 
         public void WaitStatus(string status) { WaitFor(() => Text("ConnectionStatus") == status); }
 
-        /// <summary>Points the address boxes at a new listener on 127.0.0.1.</summary>
+        /// <summary>Points the address boxes at a new listener on 127.0.0.1, in place of any earlier one.</summary>
         public void Listen()
         {
+            Dispose(false);
             Listener = new TcpListener(IPAddress.Loopback, 0);
             Listener.Start();
             Set("ip3", "127"); Set("ip2", "0"); Set("ip1", "0"); Set("ip0", "1");
@@ -125,11 +126,13 @@ namespace DeviceEmulator.Tests
 
         public void Answer(params byte[] bytes) { Peer.GetStream().Write(bytes, 0, bytes.Length); }
 
-        public void Dispose()
+        public void Dispose() { Dispose(true); }
+
+        void Dispose(bool window)
         {
             if (Peer != null) Peer.Close();
             if (Listener != null) Listener.Stop();
-            Form.Dispose();
+            if (window) Form.Dispose();
         }
     }
 }
