@@ -40,7 +40,6 @@ namespace DeviceEmulator
             buttonStartAuto.Enabled = false;
             buttonStopAuto.Enabled = false;
 
-            deviceType = DeviceTypeName.NexTrack;
             buttonDeviceSelect.Text = deviceType.ToString();
 
             RS485Fuel1OnCheckBox.Checked = UserSetting.EpsilonChecked;
@@ -182,16 +181,17 @@ namespace DeviceEmulator
 
 		protected override void OnClosing(CancelEventArgs e)
 		{
-            // These conversions run before anything is saved. A non-numeric or negative field
-            // throws here, and then no setting is written in this session.
-            UInt64 imei_number = Convert.ToUInt64(imei.Text);
-            UInt64 imsi_number = Convert.ToUInt64(imsi.Text);
-            UInt32 port_number = Convert.ToUInt32(port.Text);
-            UInt16 ip0_number = Convert.ToUInt16(ip0.Text);
-            UInt16 ip1_number = Convert.ToUInt16(ip1.Text);
-            UInt16 ip2_number = Convert.ToUInt16(ip2.Text);
-            UInt16 ip3_number = Convert.ToUInt16(ip3.Text);
-            DeviceID = Convert.ToUInt32(device_id.Text);
+            // These conversions run before anything is saved. A field that is empty, negative or
+            // not a number reads as 0 and fails its range check below, so it keeps its saved value.
+            UInt64 imei_number, imsi_number;
+            UInt32 port_number;
+            UInt16 ip0_number, ip1_number, ip2_number, ip3_number;
+            UInt64.TryParse(imei.Text, out imei_number);
+            UInt64.TryParse(imsi.Text, out imsi_number);
+            UInt32.TryParse(port.Text, out port_number);
+            bool ip_read = UInt16.TryParse(ip0.Text, out ip0_number) & UInt16.TryParse(ip1.Text, out ip1_number)
+                & UInt16.TryParse(ip2.Text, out ip2_number) & UInt16.TryParse(ip3.Text, out ip3_number);
+            UInt32.TryParse(device_id.Text, out DeviceID);
             // An IMEI is stored only if it is 1 to 15 digits, 999999999999999 being the largest.
             // Zero or a larger number leaves the previous saved value in place.
             if (imei_number > 0 && imei_number <= 999999999999999)
@@ -200,9 +200,9 @@ namespace DeviceEmulator
             if (imsi_number > 0 && imsi_number <= 999999999999999999)
                 UserSetting.imsi = imsi_number.ToString();
             // Each octet is parsed as UInt16, so values up to 65535 get past the conversion. The
-            // address is saved only when all four octets are at most 255, for example 10.0.0.1. If
-            // any octet fails, none of the four is changed.
-            if ((ip0_number <= 255) && (ip1_number <= 255) && (ip2_number <= 255) && (ip3_number <= 255))
+            // address is saved only when all four octets were read and are at most 255, for
+            // example 10.0.0.1. If any octet fails, none of the four is changed.
+            if (ip_read && (ip0_number <= 255) && (ip1_number <= 255) && (ip2_number <= 255) && (ip3_number <= 255))
             {
                 UserSetting.ip0 = ip0_number;
                 UserSetting.ip1 = ip1_number;

@@ -520,6 +520,9 @@ namespace DeviceEmulator
 							//заблокируем поле ввода ip2
 							ip2.BeginInvoke(new Action<bool>((en) => 
                                                             { ip2.ReadOnly = en; }), new object[] { true });
+							//заблокируем поле ввода ip3
+							ip3.BeginInvoke(new Action<bool>((en) => 
+                                                            { ip3.ReadOnly = en; }), new object[] { true });
 							//заблокируем кнопку START AUTO
 							buttonStartAuto.BeginInvoke(new Action<bool>((en) => 
                                                             { buttonStartAuto.Enabled = en; }), new object[] { false });

@@ -164,6 +164,16 @@ namespace DeviceEmulator
         }
 
         /// <summary>
+        /// Reads a whole number from a settings field. Text that is not one, or is outside Int32,
+        /// gives -1, which the range checks of OpenConnection reject.
+        /// </summary>
+        private static Int32 ToInt32OrMinusOne(string text)
+        {
+            Int32 number;
+            return Int32.TryParse(text, out number) ? number : -1;
+        }
+
+        /// <summary>
         /// This validates every user setting before any socket is opened. The first failure shows a
         /// message, sets the disconnected state and returns, so later checks and the connect never
         /// run.
@@ -183,18 +193,19 @@ namespace DeviceEmulator
             SByte fuel2_t;
             Byte ainNx;
 
-            UInt16 port_temp = System.Convert.ToUInt16(port.Text);
-            UInt16 ip0_temp = System.Convert.ToUInt16(ip0.Text);
-            UInt16 ip1_temp = System.Convert.ToUInt16(ip1.Text);
-            UInt16 ip2_temp = System.Convert.ToUInt16(ip2.Text);
-            UInt16 ip3_temp = System.Convert.ToUInt16(ip3.Text);
+            Int32 port_temp = ToInt32OrMinusOne(port.Text);
+            Int32 ip0_temp = ToInt32OrMinusOne(ip0.Text);
+            Int32 ip1_temp = ToInt32OrMinusOne(ip1.Text);
+            Int32 ip2_temp = ToInt32OrMinusOne(ip2.Text);
+            Int32 ip3_temp = ToInt32OrMinusOne(ip3.Text);
 
-            DeviceID = System.Convert.ToUInt32(device_id.Text);
+            // -1 becomes 4294967295 here and fails the device id check below.
+            DeviceID = (UInt32)ToInt32OrMinusOne(device_id.Text);
             try
             {
-                // The text is parsed as UInt32 and then narrowed to a byte. Non-numeric text lands
-                // in the catch, and anything else is checked against 1..50 below.
-                PointsCount = (Byte)System.Convert.ToUInt32(points_count.Text);
+                // The text is parsed as a byte. Non-numeric text or a number above 255 lands in
+                // the catch, and anything else is checked against 1..50 below.
+                PointsCount = System.Convert.ToByte(points_count.Text);
             }
             catch
             {
@@ -437,7 +448,8 @@ namespace DeviceEmulator
             Int32 lon;
             Int32 Proc = 0;
             Byte[] temp_array = new Byte[4];
-            Byte[] Sbuff = new Byte[2000];
+            // Room for the header and 50 points of 22 bytes, each with all 19 components of 7 bytes.
+            Byte[] Sbuff = new Byte[6 + 50 * (22 + 19 * 7)];
 
             Sbuff[Proc++] = 0x65;//1-Command code
             Sbuff[Proc++] = 0x00;//2-Len
@@ -762,7 +774,7 @@ namespace DeviceEmulator
                     Byte evt = ConvertToByte(Fin1Descr.Text);
                     if (Fin1EvtRadioButton.Checked == true) evt |= 0x80;
                     Sbuff[Proc++] = evt; // description
-                    temp = System.Convert.ToInt16(Fin1Data.Text);
+                    temp = (Int16)System.Convert.ToUInt16(Fin1Data.Text);
                     Sbuff[Proc++] = (byte)temp;
                     Sbuff[Proc++] = (byte)(temp >> 8);
                     Sbuff[Proc++] = 0x00;
@@ -776,11 +788,40 @@ namespace DeviceEmulator
                     Byte evt = ConvertToByte(Fin2Descr.Text);
                     if (Fin2EvtRadioButton.Checked == true) evt |= 0x80;
                     Sbuff[Proc++] = evt; // description
-                    temp = System.Convert.ToInt16(Fin2Data.Text);
+                    temp = (Int16)System.Convert.ToUInt16(Fin2Data.Text);
                     Sbuff[Proc++] = (byte)temp;
                     Sbuff[Proc++] = (byte)(temp >> 8);
                     Sbuff[Proc++] = 0x00;
                     Sbuff[Proc++] = 0x00;
+                    Sbuff[Proc++] = 0x00;
+                }
+                if (Fin3OnCheckBox.Checked)
+                {
+                    td_components1++;
+                    Sbuff[Proc++] = ConvertToByte(Fin3ID.Text); // id
+                    Byte evt = ConvertToByte(Fin3Descr.Text);
+                    if (Fin3EvtRadioButton.Checked == true) evt |= 0x80;
+                    Sbuff[Proc++] = evt; // description
+                    // Inputs 3 and 4 of this kind are 4-byte counters, low byte first.
+                    UInt32 counter = System.Convert.ToUInt32(Fin3Data.Text);
+                    Sbuff[Proc++] = (byte)counter;
+                    Sbuff[Proc++] = (byte)(counter >> 8);
+                    Sbuff[Proc++] = (byte)(counter >> 16);
+                    Sbuff[Proc++] = (byte)(counter >> 24);
+                    Sbuff[Proc++] = 0x00;
+                }
+                if (Fin4OnCheckBox.Checked)
+                {
+                    td_components1++;
+                    Sbuff[Proc++] = ConvertToByte(Fin4ID.Text); // id
+                    Byte evt = ConvertToByte(Fin4Descr.Text);
+                    if (Fin4EvtRadioButton.Checked == true) evt |= 0x80;
+                    Sbuff[Proc++] = evt; // description
+                    UInt32 counter = System.Convert.ToUInt32(Fin4Data.Text);
+                    Sbuff[Proc++] = (byte)counter;
+                    Sbuff[Proc++] = (byte)(counter >> 8);
+                    Sbuff[Proc++] = (byte)(counter >> 16);
+                    Sbuff[Proc++] = (byte)(counter >> 24);
                     Sbuff[Proc++] = 0x00;
                 }
 

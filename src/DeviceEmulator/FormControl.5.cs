@@ -59,7 +59,8 @@ namespace DeviceEmulator
 			int i;
 			int n = 0;       // UDP message size
 
-			byte[] msg = new byte[2000];
+			// Room for the header and 50 points of at most 100 bytes, every element and an alarm.
+			byte[] msg = new byte[6 + 50 * 100];
 
 			byte id;
 			byte length;
@@ -437,7 +438,7 @@ namespace DeviceEmulator
 			unchecked
 			{
 			// The size is cast to ushort and split into the two header bytes, so it must stay
-			// below 65536. The buffer is only 2000 bytes in any case.
+			// below 65536. The buffer is only 5006 bytes in any case.
 			ushort messageSize = (ushort)n;
 			byte[] message = new byte[messageSize];
 
@@ -588,13 +589,14 @@ namespace DeviceEmulator
 		}
 		private void buttonDisconnect_Click(object sender, EventArgs e)
 		{
-			// The socket is shut down only if it is still connected. The mode is reset to
+			// The socket is shut down only if it is still connected, and closed either way, so a
+			// connection the server dropped releases its handle too. The mode is reset to
 			// disconnected either way.
 			if (socket.Connected)
 			{
 				socket.Shutdown(SocketShutdown.Both);
-				socket.Close();
 			}
+			socket.Close();
 			SetMode(EmulatorState.disconnected, null);
 		}
 
@@ -694,8 +696,8 @@ namespace DeviceEmulator
 			if (socket.Connected)
 			{
 				socket.Shutdown(SocketShutdown.Both);
-				socket.Close();
 			}
+			socket.Close();
 			SetMode(EmulatorState.disconnected, "");
 		}
 
@@ -726,7 +728,14 @@ namespace DeviceEmulator
 				Fuel1EvtRadioButton.Visible = true;
 				RS485Fuel1N.Visible = true;
 				EpsilonNlabel.Visible = true;
-				N = Convert.ToInt32(RS485Fuel1N.Text);
+				try
+				{
+					N = Convert.ToInt32(RS485Fuel1N.Text);
+				}
+				catch
+				{
+					N = -1;
+				}
 				if ((N < 0) || (N > 4096))
 				{
 					n = 0;					
@@ -783,7 +792,14 @@ namespace DeviceEmulator
 				t = (SByte)T;
 				RS485Fuel2N.Visible = true;
 				DU02MNlabel.Visible = true;
-				N = Convert.ToInt32(RS485Fuel2N.Text);
+				try
+				{
+					N = Convert.ToInt32(RS485Fuel2N.Text);
+				}
+				catch
+				{
+					N = -1;
+				}
 				if ((N < 0) || (N > 4096))
 				{
 					n = 0;

@@ -33,7 +33,7 @@ namespace TrackServer
             string peer = client.Client.RemoteEndPoint.ToString();
             Console.WriteLine("{0} connected", peer);
             var stream = client.GetStream();
-            var buffer = new byte[4096];
+            var buffer = new byte[8192];
             try
             {
                 while (true)

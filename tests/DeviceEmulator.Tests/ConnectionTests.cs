@@ -36,6 +36,17 @@ namespace DeviceEmulator.Tests
                 Assert.True(driver.Get<Button>("buttonStartAuto").Enabled);
                 Assert.True(driver.Get<Button>("buttonConnect").Enabled);
             }
+            using (var driver = new FormDriver())
+            {
+                driver.NoSensors();
+                driver.Set("port", "70000");
+                driver.Click("buttonConnect");
+                driver.Set("port", "2200");
+                driver.Set("device_id", "x");
+                driver.Click("buttonConnect");
+                Assert.Equal(new[] { "PORT value Error!!!", "DEVICE ID Error!!!" }, driver.Messages);
+                Assert.Equal("DISCONNECTED", driver.Text("ConnectionStatus"));
+            }
         }
 
         [Fact]

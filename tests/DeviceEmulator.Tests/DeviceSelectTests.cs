@@ -7,11 +7,11 @@ namespace DeviceEmulator.Tests
     public class DeviceSelectTests
     {
         [Fact]
-        public void EachClickPicksTheNextTypeAndItsLogin()
+        public void EachClickPicksTheNextTypeAndItsLoginAndTheTypeIsKept()
         {
             using (var driver = new FormDriver())
             {
-                Assert.Equal("NexTrack", driver.Text("buttonDeviceSelect"));
+                driver.Pick("NexTrack");
                 driver.Set("imei", "123456789012345");
                 driver.Click("buttonDeviceSelect");
                 Assert.Equal("TELTONIKA", driver.Text("buttonDeviceSelect"));
@@ -26,7 +26,11 @@ namespace DeviceEmulator.Tests
                 driver.Connect();
                 driver.Click("buttonAuthorization");
                 Assert.Equal(100, driver.Receive()[0]);
+                driver.Click("buttonDisconnect");
+                driver.Form.Close();
             }
+            using (var driver = new FormDriver())
+                Assert.Equal("XTRACK", driver.Text("buttonDeviceSelect"));
         }
     }
 }

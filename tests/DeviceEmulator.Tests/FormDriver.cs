@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,6 +23,9 @@ namespace DeviceEmulator.Tests
         public readonly FormControl Form = new FormControl();
         public TcpListener Listener;
         public TcpClient Peer;
+        /// <summary>The text of each message box the window showed; a timer closes every box at once.</summary>
+        public readonly List<string> Messages = new List<string>();
+        readonly System.Windows.Forms.Timer boxCloser = new System.Windows.Forms.Timer { Interval = 20 };
 
         static FormDriver()
         {
@@ -30,6 +35,15 @@ namespace DeviceEmulator.Tests
 
         public FormDriver()
         {
+            boxCloser.Tick += (sender, e) =>
+            {
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            boxCloser.Start();
             Form.Show();
             Application.DoEvents();
         }
@@ -58,6 +72,13 @@ namespace DeviceEmulator.Tests
             foreach (var box in Form.Controls.OfType<GroupBox>().SelectMany(g => g.Controls.OfType<CheckBox>()))
                 box.Checked = false;
             Check("EvtOffRadioButton", true);
+        }
+
+        /// <summary>Clicks the device type button until it shows the given type.</summary>
+        public void Pick(string type)
+        {
+            for (int i = 0; i < 3 && Text("buttonDeviceSelect") != type; i++) Click("buttonDeviceSelect");
+            Assert.Equal(type, Text("buttonDeviceSelect"));
         }
 
         public void Click(string name)
@@ -132,7 +153,7 @@ namespace DeviceEmulator.Tests
         {
             if (Peer != null) Peer.Close();
             if (Listener != null) Listener.Stop();
-            if (window) Form.Dispose();
+            if (window) { Form.Dispose(); boxCloser.Dispose(); }
         }
     }
 }

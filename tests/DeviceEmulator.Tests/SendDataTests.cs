@@ -8,10 +8,10 @@ namespace DeviceEmulator.Tests
     public class SendDataTests
     {
         /// <summary>Two points with Din1 high, Ain1 at 1200 mV, RFID 1.2.3.4.5 and fuel sensor 2 at T = -5, N = 700.</summary>
-        static FormDriver Prepare(int clicksToType)
+        static FormDriver Prepare(string type)
         {
             var driver = new FormDriver();
-            for (int i = 0; i < clicksToType; i++) driver.Click("buttonDeviceSelect");
+            driver.Pick(type);
             driver.NoSensors();
             driver.Set("points_count", "2");
             driver.Set("Ain1Mv", "1200");
@@ -27,9 +27,8 @@ namespace DeviceEmulator.Tests
         [Fact]
         public void XtrackPacketHoldsEachPointWithItsComponents()
         {
-            using (var driver = Prepare(2))
+            using (var driver = Prepare("XTRACK"))
             {
-                Assert.Equal("XTRACK", driver.Text("buttonDeviceSelect"));
                 driver.Check("Din1EvtRadioButton", true);
                 driver.Click("buttonSendData");
                 byte[] p = driver.Receive();
@@ -51,7 +50,7 @@ namespace DeviceEmulator.Tests
         [Fact]
         public void NexTrackPacketHoldsEachElementAndTheAlarmLast()
         {
-            using (var driver = Prepare(0))
+            using (var driver = Prepare("NexTrack"))
             {
                 driver.Check("OverSpeedEvtRadioButton", true);
                 driver.Click("buttonSendData");
@@ -74,9 +73,37 @@ namespace DeviceEmulator.Tests
         }
 
         [Fact]
+        public void FiftyPointsWithFourInputsAndTwoCountersFitOnePacket()
+        {
+            foreach (var type in new[] { "XTRACK", "NexTrack" })
+                using (var driver = new FormDriver())
+                {
+                    driver.Pick(type);
+                    driver.NoSensors();
+                    driver.Set("points_count", "50");
+                    driver.Set("Fin1Data", "40000");
+                    driver.Set("Fin3Data", "3000000000");
+                    foreach (var box in new[] { "Din1OnCheckBox", "Din2OnCheckBox", "Din3OnCheckBox", "Din4OnCheckBox", "Fin1OnCheckBox", "Fin3OnCheckBox" })
+                        driver.Check(box, true);
+                    driver.Connect();
+                    driver.Click("buttonSendData");
+                    byte[] p = driver.Receive();
+                    int point = type == "XTRACK" ? 22 + 6 * 7 : 22 + 4 * 3 + 4 + 6;
+                    Assert.Equal(6 + 50 * point, p.Length);
+                    FormDriver.AssertFramed(0x65, p);
+                    Assert.Equal(50, p[5]);
+                    Assert.Equal(6, p[6 + 21]);
+                    if (type != "XTRACK") continue;
+                    int at = 6 + 22 + 4 * 7;
+                    Assert.Equal(new byte[] { driver.Number("Fin1ID"), driver.Number("Fin1Descr"), 0x40, 0x9C, 0, 0, 0 }, p.Skip(at).Take(7));
+                    Assert.Equal(new byte[] { driver.Number("Fin3ID"), driver.Number("Fin3Descr"), 0x00, 0x5E, 0xD0, 0xB2, 0 }, p.Skip(at + 7).Take(7));
+                }
+        }
+
+        [Fact]
         public void TeltonikaPacketIsCodec8WithItsLengthAndCrc()
         {
-            using (var driver = Prepare(1))
+            using (var driver = Prepare("TELTONIKA"))
             {
                 driver.Click("buttonSendData");
                 byte[] p = driver.Receive();

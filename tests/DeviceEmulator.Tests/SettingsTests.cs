@@ -7,9 +7,9 @@ namespace DeviceEmulator.Tests
     public class SettingsTests
     {
         [Fact]
-        public void FuelSensor2IsKeptAndAnOutOfRangeAddressIsNot()
+        public void FuelSensor2IsKeptAndAnOutOfRangeAddressOrEmptyImsiIsNot()
         {
-            string port = Settings.Default.port.ToString(), ip3 = Settings.Default.ip3.ToString();
+            string port = Settings.Default.port.ToString(), ip3 = Settings.Default.ip3.ToString(), imsi = Settings.Default.imsi;
             using (var driver = new FormDriver())
             {
                 driver.NoSensors();
@@ -19,6 +19,7 @@ namespace DeviceEmulator.Tests
                 driver.Check("Fuel2EvtRadioButton", true);
                 driver.Set("port", "0");
                 driver.Set("ip3", "256");
+                driver.Set("imsi", "");
                 driver.Form.Close();
             }
             using (var driver = new FormDriver())
@@ -29,6 +30,7 @@ namespace DeviceEmulator.Tests
                 Assert.True(driver.Get<RadioButton>("Fuel2EvtRadioButton").Checked);
                 Assert.Equal(port, driver.Text("port"));
                 Assert.Equal(ip3, driver.Text("ip3"));
+                Assert.Equal(imsi, driver.Text("imsi"));
             }
         }
     }
