@@ -100,10 +100,15 @@ namespace DeviceEmulator.Tests
 
         public void WaitStatus(string status) { WaitFor(() => Text("ConnectionStatus") == status); }
 
-        /// <summary>Points the address boxes at a new listener on 127.0.0.1, in place of any earlier one.</summary>
+        /// <summary>
+        /// Points the address boxes at a new listener on 127.0.0.1, in place of any earlier one, after
+        /// a pause like a user's between two clicks, in which the window ends its earlier connection.
+        /// </summary>
         public void Listen()
         {
             Dispose(false);
+            var pause = Stopwatch.StartNew();
+            WaitFor(() => pause.ElapsedMilliseconds >= 100);
             Listener = new TcpListener(IPAddress.Loopback, 0);
             Listener.Start();
             Set("ip3", "127"); Set("ip2", "0"); Set("ip1", "0"); Set("ip0", "1");
