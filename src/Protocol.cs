@@ -3,7 +3,7 @@
 /// </summary>
 internal abstract class Protocol
 {
-    public const byte HeaderAutorization = 100;
+    public const byte HeaderAuthorization = 100;
     public const byte HeaderFreshDataPacket = 101;
     public const byte HeaderArchDataPacket = 102;
     /// <summary>

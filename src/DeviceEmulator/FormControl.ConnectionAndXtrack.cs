@@ -241,7 +241,7 @@ namespace DeviceEmulator
 
             // The Check methods return an empty string on success or a message otherwise. Their
             // out values are not used here, so the same locals are reused across calls.
-            CheckRes = CkeckRS485Fuel1(out points_count_temp);
+            CheckRes = CheckRS485Fuel1(out points_count_temp);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -249,7 +249,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CkeckRS485Fuel2(out fuel2_t, out points_count_temp);
+            CheckRes = CheckRS485Fuel2(out fuel2_t, out points_count_temp);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà

@@ -383,7 +383,7 @@ namespace DeviceEmulator
             this.buttonAuthorization.TabIndex = 24;
             this.buttonAuthorization.Text = "AUTHORIZATION";
             this.buttonAuthorization.UseVisualStyleBackColor = true;
-            this.buttonAuthorization.Click += new System.EventHandler(this.buttonAutorization_Click);
+            this.buttonAuthorization.Click += new System.EventHandler(this.buttonAuthorization_Click);
             // 
             // buttonStopAuto
             // 

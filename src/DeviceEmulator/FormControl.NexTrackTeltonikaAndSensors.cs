@@ -600,7 +600,7 @@ namespace DeviceEmulator
 			SetMode(EmulatorState.disconnected, null);
 		}
 
-		private void buttonAutorization_Click(object sender, EventArgs e)
+		private void buttonAuthorization_Click(object sender, EventArgs e)
 		{
 			switch (deviceType)
 			{
@@ -712,7 +712,7 @@ namespace DeviceEmulator
 
 		}
 		//------------------------------------sensors------------------------------------
-		private string CkeckRS485Fuel1(out UInt16 n)
+		private string CheckRS485Fuel1(out UInt16 n)
 		{
 
 			// This shows or hides the fuel sensor 1 controls. It returns "" on success or an error
@@ -756,7 +756,7 @@ namespace DeviceEmulator
 			}
 			return ret;
 		}
-		private string CkeckRS485Fuel2(out SByte t, out UInt16 n)
+		private string CheckRS485Fuel2(out SByte t, out UInt16 n)
 		{
 
 			// T is checked before N. N's controls are shown and parsed only after T passes, and
@@ -952,7 +952,7 @@ namespace DeviceEmulator
 		{
 			string str;
 			UInt16 n;
-			str=CkeckRS485Fuel1(out n);
+			str=CheckRS485Fuel1(out n);
 			// An empty string means the check passed, so a message is shown only for an error.
 			if("" != str)
 			{

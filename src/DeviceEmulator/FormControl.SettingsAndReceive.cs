@@ -10,7 +10,7 @@ namespace DeviceEmulator
 	public partial class FormControl : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Loads the saved settings into the controls. Each Check/Ckeck call re-reads the text it
+		/// Loads the saved settings into the controls. Each Check call re-reads the text it
 		/// was just given, and its out value is written back. The control therefore shows whatever
 		/// that check yields, not the raw stored text.
 		/// </summary>
@@ -47,14 +47,14 @@ namespace DeviceEmulator
             UInt16 EpsilonN;
             // The out value replaces the text set on the line before, so the field shows the value
             // produced by the check.
-            CkeckRS485Fuel1(out EpsilonN);
+            CheckRS485Fuel1(out EpsilonN);
             RS485Fuel1N.Text = EpsilonN.ToString();
 
             RS485Fuel2OnCheckBox.Checked = UserSetting.Du02MChecked;
             RS485Fuel2T.Text = UserSetting.DU02MT.ToString();
             RS485Fuel2N.Text = UserSetting.DU02MN.ToString();
             sbyte DU02MT;
-            CkeckRS485Fuel2(out DU02MT, out EpsilonN);
+            CheckRS485Fuel2(out DU02MT, out EpsilonN);
             RS485Fuel2T.Text = DU02MT.ToString();
             RS485Fuel2N.Text = EpsilonN.ToString();
 
@@ -224,14 +224,14 @@ namespace DeviceEmulator
             ushort RS485Fuel1N;
             // An empty return string means the value passed its check. Any other string is the
             // message to show, and the previously saved value stays.
-            string rtn = CkeckRS485Fuel1(out RS485Fuel1N);
+            string rtn = CheckRS485Fuel1(out RS485Fuel1N);
             if ("" == rtn)
                 UserSetting.EpsilonN = RS485Fuel1N;
             else
                 MessageBox.Show(rtn);
 
             sbyte DU02MT;
-            rtn = CkeckRS485Fuel2(out DU02MT, out RS485Fuel1N);
+            rtn = CheckRS485Fuel2(out DU02MT, out RS485Fuel1N);
             if ("" == rtn)
             {
                 UserSetting.DU02MT = DU02MT;

@@ -560,7 +560,7 @@ namespace DeviceEmulator
         {
             ushort du02ValueMv;
             sbyte du02qFactor;
-            string result = CkeckRS485Fuel2(out du02qFactor, out du02ValueMv);
+            string result = CheckRS485Fuel2(out du02qFactor, out du02ValueMv);
             // An empty result means the input is valid or disabled, so a message box appears only
             // on an actual error.
             if (result != "") MessageBox.Show(result);

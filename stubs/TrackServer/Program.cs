@@ -70,7 +70,7 @@ namespace TrackServer
                 Console.WriteLine("{0} teltonika avl records={1} {2}", peer, ok ? p[9] : 0, ok ? "ok" : "rejected");
                 return ok ? new byte[] { 0, 0, 0, p[9] } : new byte[4];
             }
-            if (p.Length >= 5 && (p[0] == Protocol.HeaderAutorization || p[0] == Protocol.HeaderFreshDataPacket || p[0] == Protocol.HeaderArchDataPacket))
+            if (p.Length >= 5 && (p[0] == Protocol.HeaderAuthorization || p[0] == Protocol.HeaderFreshDataPacket || p[0] == Protocol.HeaderArchDataPacket))
             {
                 byte code = Protocol.AnswerOk;
                 int length = p[1] | p[2] << 8;
@@ -79,7 +79,7 @@ namespace TrackServer
                 zeroed[3] = zeroed[4] = 0;
                 if (length != p.Length) code = Protocol.AnswerErrorFormat;
                 else if (sent != crc.Calc(zeroed, zeroed.Length)) code = Protocol.AnswerErrorCrc;
-                if (p[0] == Protocol.HeaderAutorization)
+                if (p[0] == Protocol.HeaderAuthorization)
                 {
                     if (code == Protocol.AnswerOk && p.Length < 43) code = Protocol.AnswerErrorFormat;
                     if (code == Protocol.AnswerOk && onlyDevice.HasValue && p[5] != onlyDevice) code = Protocol.AnswerErrorId;

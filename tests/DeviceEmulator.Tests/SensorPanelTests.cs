@@ -43,7 +43,7 @@ namespace DeviceEmulator.Tests
                 driver.Set("RS485Fuel2T", "90");
                 Assert.Equal("ERROR! Ain1 VALUE MUST BE IN RANGE 0...30000mv", Check(driver, "CheckAin1", 1));
                 Assert.Equal("ERROR! MR9 ID0 MUST BE IN RANGE 0...255", Check(driver, "CheckMR9", 5));
-                Assert.Equal("ERROR! RS485 Fuel Sensor2 T MUST BE IN RANGE -40...85", Check(driver, "CkeckRS485Fuel2", 2));
+                Assert.Equal("ERROR! RS485 Fuel Sensor2 T MUST BE IN RANGE -40...85", Check(driver, "CheckRS485Fuel2", 2));
             }
         }
     }
