@@ -221,7 +221,7 @@ namespace DeviceEmulator
                 SetMode(EmulatorState.disconnected, "");
                 return;
             }
-            if ((port_temp > 65535) || (port_temp < 0))
+            if ((port_temp > IPEndPoint.MaxPort) || (port_temp < 0))
             {
                 MessageBox.Show("PORT value Error!!!");///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
                 SetMode(EmulatorState.disconnected, "");
@@ -394,14 +394,14 @@ namespace DeviceEmulator
         }
 
         /// <summary>
-        /// The login packet is command 0x64, a 2-byte length, a 2-byte CRC, the device id, the IMEI
-        /// (15 digits), the IMSI (18 digits) and the password (4 characters), each left-padded with
-        /// '0'.
+        /// The login packet is command HeaderAuthorization, a 2-byte length, a 2-byte CRC, the device
+        /// id, the IMEI (15 digits), the IMSI (18 digits) and the password (4 characters), each
+        /// left-padded with '0'.
         /// </summary>
         private void AuthorizationXtrack()
         {
             List<byte> tempBuff = new List<byte>();
-            tempBuff.Add(0x64); 
+            tempBuff.Add(Protocol.HeaderAuthorization);
             tempBuff.Add(0x00); // len1
             tempBuff.Add(0x00); // len2
             tempBuff.Add(0x00); // CRC1
@@ -451,7 +451,7 @@ namespace DeviceEmulator
             // Room for the header and 50 points of 22 bytes, each with all 19 components of 7 bytes.
             Byte[] Sbuff = new Byte[6 + 50 * (22 + 19 * 7)];
 
-            Sbuff[Proc++] = 0x65;//1-Command code
+            Sbuff[Proc++] = Protocol.HeaderFreshDataPacket;//1-Command code
             Sbuff[Proc++] = 0x00;//2-Len
             Sbuff[Proc++] = 0x00;//3-Len
             Sbuff[Proc++] = 0x00;//4-CRC

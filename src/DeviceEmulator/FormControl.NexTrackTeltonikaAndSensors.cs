@@ -69,7 +69,7 @@ namespace DeviceEmulator
 			/// <summary>
 			/// message fixed overhead
 			/// </summary>
-			msg[n++] = 0x65;    // Preamble
+			msg[n++] = Protocol.HeaderFreshDataPacket;    // Preamble
 			// The size and checksum bytes are zero placeholders. They are patched after the whole
 			// message is built, once n is final.
 			msg[n++] = 0;       // Nav size lo

@@ -473,21 +473,20 @@ namespace DeviceEmulator
 					switch (state)
 					{
 						case EmulatorState.tryToAuthorization:
-							// The first byte is the server's authorization code: 1 is OK, 2 is an
-							// ID error, 3 is a CRC error and 4 is a format error. Any failure
-							// drops back to connected so the user can retry.
+							// The first byte is the server's authorization code. Any failure drops
+							// back to connected so the user can retry.
 							switch (theSockId.dataBuffer[0])
 							{
-								case 1:
+								case Protocol.AnswerOk:
 									SetMode(EmulatorState.authorized, "ANSWER OK");
 									break;
-								case 2:
+								case Protocol.AnswerErrorId:
 									SetMode(EmulatorState.connected, "ANSWER ID ERROR");
 									break;
-								case 3:
+								case Protocol.AnswerErrorCrc:
 									SetMode(EmulatorState.connected, "ANSWER CRC ERROR");
 									break;
-								case 4:
+								case Protocol.AnswerErrorFormat:
 									SetMode(EmulatorState.connected, "ANSWER FORMAT ERROR");
 									break;
 								default:
@@ -502,16 +501,16 @@ namespace DeviceEmulator
 							// autoTryToAuthorization.
 							switch (theSockId.dataBuffer[0])
 							{
-								case 1:
+								case Protocol.AnswerOk:
 									SetMode(EmulatorState.autoAuthorized, "ANSWER OK");
 									break;
-								case 2:
+								case Protocol.AnswerErrorId:
 									SetMode(EmulatorState.autoAuthorizationError, "ANSWER ID ERROR");
 									break;
-								case 3:
+								case Protocol.AnswerErrorCrc:
 									SetMode(EmulatorState.autoAuthorizationError, "ANSWER CRC ERROR");
 									break;
-								case 4:
+								case Protocol.AnswerErrorFormat:
 									SetMode(EmulatorState.autoAuthorizationError, "ANSWER FORMAT ERROR");
 									break;
 							}
@@ -522,9 +521,9 @@ namespace DeviceEmulator
                             {
                                 case DeviceTypeName.XTRACK:
                                 case DeviceTypeName.NexTrack:
-                                    // A data reply is accepted only as the single byte 1. Anything
-                                    // else, including extra bytes, is reported as unknown.
-                                    if (bytesRead == 1 && theSockId.dataBuffer[0] == 1)
+                                    // A data reply is accepted only as the single byte AnswerOk.
+                                    // Anything else, including extra bytes, is reported as unknown.
+                                    if (bytesRead == 1 && theSockId.dataBuffer[0] == Protocol.AnswerOk)
                                     {
                                         SetMode(EmulatorState.sendOk, "ANSWER OK");
                                     }

@@ -341,8 +341,7 @@ namespace DeviceEmulator
                     tmpData = -1;
                 }
 
-                // 65535 is UInt16.MaxValue, the largest value the ushort output can hold.
-                if ((tmpData < 0) || (tmpData > 65535))
+                if ((tmpData < 0) || (tmpData > UInt16.MaxValue))
                 {
                     f = 0;
                     result = "ERROR! Fin1 VALUE MUST BE IN RANGE 0...UInt16.MaxValue";
@@ -399,7 +398,7 @@ namespace DeviceEmulator
                 }
 
 
-                if ((tmpData < 0) || (tmpData > 65535))
+                if ((tmpData < 0) || (tmpData > UInt16.MaxValue))
                 {
                     f = 0;
                     result = "ERROR! Fin2 VALUE MUST BE IN RANGE 0...UInt16.MaxValue";
@@ -455,9 +454,9 @@ namespace DeviceEmulator
                     tmpData = -1;
                 }
 
-                // 4294967295 is UInt32.MaxValue. Text above Int64 range throws during parsing and
-                // is reported through the -1 path.
-                if ((tmpData < 0) || (tmpData > 4294967295))
+                // Text above Int64 range throws during parsing and is reported through the -1
+                // path.
+                if ((tmpData < 0) || (tmpData > UInt32.MaxValue))
                 {
                     p = 0;
                     result = "ERROR! Fin3 VALUE MUST BE IN RANGE 0...UInt32.MaxValue";
@@ -513,7 +512,7 @@ namespace DeviceEmulator
                     tmpData = -1;
                 }
 
-                if ((tmpData < 0) || (tmpData > 4294967295))
+                if ((tmpData < 0) || (tmpData > UInt32.MaxValue))
                 {
                     p = 0;
                     result = "ERROR! Fin4 VALUE MUST BE IN RANGE 0...UInt32.MaxValue";
