@@ -182,8 +182,8 @@ namespace DeviceEmulator
         {
             Refresh();
             
-            UInt16 points_count_temp;
-            UInt32 messages_count;
+            UInt16 short_value;
+            UInt32 long_value;
 
             Byte mr9_id0;
             Byte mr9_id1;
@@ -191,7 +191,7 @@ namespace DeviceEmulator
             Byte mr9_id3;
             Byte mr9_id4;
             SByte fuel2_t;
-            Byte ainNx;
+            Byte ain_level;
 
             Int32 port_temp = ToInt32OrMinusOne(port.Text);
             Int32 ip0_temp = ToInt32OrMinusOne(ip0.Text);
@@ -241,7 +241,7 @@ namespace DeviceEmulator
 
             // The Check methods return an empty string on success or a message otherwise. Their
             // out values are not used here, so the same locals are reused across calls.
-            CheckRes = CheckRS485Fuel1(out points_count_temp);
+            CheckRes = CheckRS485Fuel1(out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -249,7 +249,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckRS485Fuel2(out fuel2_t, out points_count_temp);
+            CheckRes = CheckRS485Fuel2(out fuel2_t, out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -265,7 +265,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckAin1(out points_count_temp);
+            CheckRes = CheckAin1(out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -273,7 +273,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckAin2(out points_count_temp);
+            CheckRes = CheckAin2(out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -281,7 +281,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckAin3(out ainNx);
+            CheckRes = CheckAin3(out ain_level);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -289,7 +289,7 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckAin4(out ainNx);
+            CheckRes = CheckAin4(out ain_level);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -297,28 +297,28 @@ namespace DeviceEmulator
                 return;
             }
 
-            CheckRes = CheckFin1(out points_count_temp);
+            CheckRes = CheckFin1(out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
                 SetMode(EmulatorState.disconnected, "");
                 return;
             }
-            CheckRes = CheckFin2(out points_count_temp);
+            CheckRes = CheckFin2(out short_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
                 SetMode(EmulatorState.disconnected, "");
                 return;
             }
-            CheckRes = CheckFin3(out messages_count );
+            CheckRes = CheckFin3(out long_value );
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
                 SetMode(EmulatorState.disconnected, "");
                 return;
             }
-            CheckRes = CheckFin4(out messages_count);
+            CheckRes = CheckFin4(out long_value);
             if (CheckRes != "")
             {
                 MessageBox.Show(CheckRes);///Âûâîäèì íà ýêàí ñîîáùåíèå îá îøèáêå ïîëó÷åíèÿ ñîêåòà
@@ -530,12 +530,12 @@ namespace DeviceEmulator
 
                 // This reserves one byte for the component count of this point. It is filled in at
                 // the end of the loop body, once the number of enabled components is known.
-                int td_components = Proc++;
-                Byte td_components1 = 0;
+                int components_pos = Proc++;
+                Byte components_count = 0;
 
                 if (RS485Fuel1OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(RS485Fuel1ID.Text); // id
                     Byte evt = ConvertToByte(EpsilonDescr.Text);
                     // The high bit of the description byte marks the component as an event. The
@@ -552,7 +552,7 @@ namespace DeviceEmulator
 
                 if (RS485Fuel2OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(RS485Fuel2ID.Text); // id
                     Byte evt = ConvertToByte(DU02MDescr.Text);
                     if (Fuel2EvtRadioButton.Checked == true) evt |= 0x80;
@@ -571,7 +571,7 @@ namespace DeviceEmulator
 
                 if (RS485RFIDOnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(RFIDID.Text); // id
                     Byte evt = ConvertToByte(MR9Descr.Text);
                     if (RFIDEvtRadioButton.Checked == true) evt |= 0x80;
@@ -587,7 +587,7 @@ namespace DeviceEmulator
 
                 if (Din1OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Din1ID.Text); // id
                     Byte evt = ConvertToByte(Din1Descr.Text);
                     if (Din1EvtRadioButton.Checked == true) evt |= 0x80;
@@ -605,7 +605,7 @@ namespace DeviceEmulator
                 }
                 if (Din2OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Din2ID.Text); // id
                     Byte evt = ConvertToByte(Din2Descr.Text);
                     if (Din2EvtRadioButton.Checked == true) evt |= 0x80;
@@ -621,7 +621,7 @@ namespace DeviceEmulator
                 }
                 if (Din3OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Din3ID.Text); // id
                     Byte evt = ConvertToByte(Din3Descr.Text);
                     if (Din3EvtRadioButton.Checked == true) evt |= 0x80;
@@ -637,7 +637,7 @@ namespace DeviceEmulator
                 }
                 if (Din4OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Din4ID.Text); // id
                     Byte evt = ConvertToByte(Din4Descr.Text);
                     if (Din4EvtRadioButton.Checked == true) evt |= 0x80;
@@ -653,7 +653,7 @@ namespace DeviceEmulator
                 }
                 if (Dout1OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     // Output components carry no event flag: their description byte is sent as
                     // entered.
                     Sbuff[Proc++] = ConvertToByte(Dout1ID.Text); // id
@@ -669,7 +669,7 @@ namespace DeviceEmulator
                 }
                 if (Dout2OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Dout2ID.Text); // id
                     Sbuff[Proc++] = ConvertToByte(Dout2Descr.Text); // description
                     if (Dout2HCheckBox.Checked == true)
@@ -683,7 +683,7 @@ namespace DeviceEmulator
                 }
                 if (Dout3OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Dout3ID.Text); // id
                     Sbuff[Proc++] = ConvertToByte(Dout3Descr.Text); // description
                     if (Dout3HCheckBox.Checked == true)
@@ -697,7 +697,7 @@ namespace DeviceEmulator
                 }
                 if (Dout4OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Dout4ID.Text); // id
                     Sbuff[Proc++] = ConvertToByte(Dout4Descr.Text); // description
                     if (Dout4HCheckBox.Checked == true)
@@ -711,7 +711,7 @@ namespace DeviceEmulator
                 }
                 if (Ain1OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Ain1ID.Text); // id
                     Byte evt = ConvertToByte(Ain1Descr.Text);
                     if (Ain1EvtRadioButton.Checked == true) evt |= 0x80;
@@ -727,7 +727,7 @@ namespace DeviceEmulator
                 }
                 if (Ain2OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Ain2ID.Text); // id
                     Byte evt = ConvertToByte(Ain2Descr.Text);
                     if (Ain2EvtRadioButton.Checked == true) evt |= 0x80;
@@ -741,7 +741,7 @@ namespace DeviceEmulator
                 }
                 if (Ain3OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Ain3ID.Text); // id
                     Byte evt = ConvertToByte(Ain3Descr.Text);
                     if (Ain3EvtRadioButton.Checked == true) evt |= 0x80;
@@ -755,7 +755,7 @@ namespace DeviceEmulator
                 }
                 if (Ain4OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Ain4ID.Text); // id
                     Byte evt = ConvertToByte(Ain4Descr.Text);
                     if (Ain4EvtRadioButton.Checked == true) evt |= 0x80;
@@ -769,7 +769,7 @@ namespace DeviceEmulator
                 }
                 if (Fin1OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Fin1ID.Text); // id
                     Byte evt = ConvertToByte(Fin1Descr.Text);
                     if (Fin1EvtRadioButton.Checked == true) evt |= 0x80;
@@ -783,7 +783,7 @@ namespace DeviceEmulator
                 }
                 if (Fin2OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Fin2ID.Text); // id
                     Byte evt = ConvertToByte(Fin2Descr.Text);
                     if (Fin2EvtRadioButton.Checked == true) evt |= 0x80;
@@ -797,7 +797,7 @@ namespace DeviceEmulator
                 }
                 if (Fin3OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Fin3ID.Text); // id
                     Byte evt = ConvertToByte(Fin3Descr.Text);
                     if (Fin3EvtRadioButton.Checked == true) evt |= 0x80;
@@ -812,7 +812,7 @@ namespace DeviceEmulator
                 }
                 if (Fin4OnCheckBox.Checked)
                 {
-                    td_components1++;
+                    components_count++;
                     Sbuff[Proc++] = ConvertToByte(Fin4ID.Text); // id
                     Byte evt = ConvertToByte(Fin4Descr.Text);
                     if (Fin4EvtRadioButton.Checked == true) evt |= 0x80;
@@ -828,7 +828,7 @@ namespace DeviceEmulator
                 // The count is back-filled into the reserved slot. Each component adds exactly 7
                 // bytes (id, description, 5 data bytes), so a receiver can walk them using this
                 // count.
-                Sbuff[td_components] = td_components1;
+                Sbuff[components_pos] = components_count;
 
             }
 

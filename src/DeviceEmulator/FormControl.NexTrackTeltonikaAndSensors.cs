@@ -13,10 +13,10 @@ namespace DeviceEmulator
 			// The value is read as whole degrees plus minutes in the fraction and turned into
 			// decimal degrees. Here 36 + 23.2475/60 ≈ 36.3874583, scaled by 10^7 and truncated to
 			// the int 363874583.
-			var lon = 36.232475;
+			var lat = 36.232475;
 			double n1, m1;
-			m1 = Math.Floor(lon);
-			n1 = lon - m1;
+			m1 = Math.Floor(lat);
+			n1 = lat - m1;
 			n1 *= 100;
 			n1 /= 60;
 			m1 += n1;
@@ -26,24 +26,24 @@ namespace DeviceEmulator
 			// byte first, like the other fields of this packet.
 			b1 = BitConverter.GetBytes(i1);
 
-			// This uses the same minutes-to-degrees conversion as lon: 130 + 58.3416/60 ≈
+			// This uses the same minutes-to-degrees conversion as lat: 130 + 58.3416/60 ≈
 			// 130.97236, sent as an int scaled by 10^7.
-			var lat = 130.583416;
+			var lon = 130.583416;
 			double n2, m2;
-			m2 = Math.Floor(lat);
-			n2 = lat - m2;
+			m2 = Math.Floor(lon);
+			n2 = lon - m2;
 			n2 *= 100;
 			n2 /= 60;
 			m2 += n2;
 			int i2 = (int)(m2 * 10000000);
 			byte[] b2 = new byte[4];
 			b2 = BitConverter.GetBytes(i2);		
-			short alt = 120;
+			short speed = 120;
 			ushort  ut;
 			ut = 490;
-			ushort course = ut;
+			ushort alt = ut;
 
-			ushort speed = 210;
+			ushort course = 210;
 
 			byte sat = 12;
 			byte sat1 = 25;
@@ -103,19 +103,19 @@ namespace DeviceEmulator
 				msg[n++] = b2[2];
 				msg[n++] = b2[3];
 
-				// Only the low byte of alt is written.
-				msg[n++] = (Byte)alt;
+				// Only the low byte of speed is written.
+				msg[n++] = (Byte)speed;
 
 				unchecked
 				{
-				ut = (ushort)course;
+				ut = (ushort)alt;
 				msg[n++] = (Byte)ut;
 				msg[n++] = (Byte)((ut >> 8));
 				}
 			
 				unchecked
 				{
-				ut = (ushort)speed;
+				ut = (ushort)course;
 				msg[n++] = (Byte)ut;
 				msg[n++] = (Byte)((ut >> 8));
 				}
@@ -562,20 +562,20 @@ namespace DeviceEmulator
 			/// AVL ID 8 (8 bytes)
 			pack.Add(0x01);
 			/// Number of Data2
-			UInt16 lenght = 8;
+			UInt16 headerLength = 8;
 			// The length excludes the 4-byte preamble and the 4-byte length field, so it counts
 			// from the codec ID to the end of the data.
-			UInt16 data2numofBytes = (ushort)pack.Count;
-			data2numofBytes -= lenght;
+			UInt16 dataLength = (ushort)pack.Count;
+			dataLength -= headerLength;
 			//Data Length
 			pack.RemoveRange(6, 2);
-			pack.Insert(6, (byte)(data2numofBytes >> 8));
-			pack.Insert(7, (byte)(data2numofBytes));
+			pack.Insert(6, (byte)(dataLength >> 8));
+			pack.Insert(7, (byte)(dataLength));
 			/// CRC packet
 			CRC16_CCITT crcTm = new CRC16_CCITT();
 			// The CRC covers the same range as the data length, starting at offset 8 after the
 			// preamble and the length field.
-			ushort crc = crcTm.Calc(pack.ToArray(), lenght, data2numofBytes);
+			ushort crc = crcTm.Calc(pack.ToArray(), headerLength, dataLength);
 
 			// The CRC field is 4 bytes, big-endian. The 16-bit CRC fills the low two bytes and the
 			// two zeros fill the high ones.

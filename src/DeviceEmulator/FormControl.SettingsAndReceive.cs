@@ -44,19 +44,19 @@ namespace DeviceEmulator
 
             RS485Fuel1OnCheckBox.Checked = UserSetting.EpsilonChecked;
             RS485Fuel1N.Text = UserSetting.EpsilonN.ToString();
-            UInt16 EpsilonN;
+            UInt16 FuelN;
             // The out value replaces the text set on the line before, so the field shows the value
             // produced by the check.
-            CheckRS485Fuel1(out EpsilonN);
-            RS485Fuel1N.Text = EpsilonN.ToString();
+            CheckRS485Fuel1(out FuelN);
+            RS485Fuel1N.Text = FuelN.ToString();
 
             RS485Fuel2OnCheckBox.Checked = UserSetting.Du02MChecked;
             RS485Fuel2T.Text = UserSetting.DU02MT.ToString();
             RS485Fuel2N.Text = UserSetting.DU02MN.ToString();
             sbyte DU02MT;
-            CheckRS485Fuel2(out DU02MT, out EpsilonN);
+            CheckRS485Fuel2(out DU02MT, out FuelN);
             RS485Fuel2T.Text = DU02MT.ToString();
-            RS485Fuel2N.Text = EpsilonN.ToString();
+            RS485Fuel2N.Text = FuelN.ToString();
 
             RS485RFIDOnCheckBox.Checked = UserSetting.MR9Checked;
             MR9Id0.Text = UserSetting.MR9ID0.ToString();
@@ -146,14 +146,14 @@ namespace DeviceEmulator
 
             Ain3OnCheckBox.Checked = UserSetting.Ain3OnChecked;
             Ain3LogicLevel.Text = UserSetting.Ain3Level.ToString();
-            byte Ain3Level;
-            CheckAin3(out Ain3Level);
-            Ain3LogicLevel.Text = Ain3Level.ToString();
+            byte AinLevel;
+            CheckAin3(out AinLevel);
+            Ain3LogicLevel.Text = AinLevel.ToString();
 
             Ain4OnCheckBox.Checked = UserSetting.Ain4OnChecked;
             Ain4LogicLevel.Text = UserSetting.Ain4Level.ToString();
-            CheckAin4(out Ain3Level);
-            Ain4LogicLevel.Text = Ain3Level.ToString();
+            CheckAin4(out AinLevel);
+            Ain4LogicLevel.Text = AinLevel.ToString();
 
             Fin1OnCheckBox.Checked = UserSetting.Fin1OnChecked;
             Fin1Data.Text = UserSetting.Fin1Data.ToString();
@@ -221,21 +221,21 @@ namespace DeviceEmulator
             UserSetting.password = password.Text;
             UserSetting.deviceType = (byte)deviceType;
 
-            ushort RS485Fuel1N;
+            ushort FuelN;
             // An empty return string means the value passed its check. Any other string is the
             // message to show, and the previously saved value stays.
-            string rtn = CheckRS485Fuel1(out RS485Fuel1N);
+            string rtn = CheckRS485Fuel1(out FuelN);
             if ("" == rtn)
-                UserSetting.EpsilonN = RS485Fuel1N;
+                UserSetting.EpsilonN = FuelN;
             else
                 MessageBox.Show(rtn);
 
             sbyte DU02MT;
-            rtn = CheckRS485Fuel2(out DU02MT, out RS485Fuel1N);
+            rtn = CheckRS485Fuel2(out DU02MT, out FuelN);
             if ("" == rtn)
             {
                 UserSetting.DU02MT = DU02MT;
-                UserSetting.DU02MN = RS485Fuel1N;
+                UserSetting.DU02MN = FuelN;
             }
             else
                 MessageBox.Show(rtn);
@@ -304,63 +304,63 @@ namespace DeviceEmulator
             UserSetting.AlarmZone4EvtRadioButtonChecked = AlarmZone4EvtRadioButton.Checked;
             UserSetting.Geofence8EntryEvtRadioButtonChecked = Geofence8EntryEvtRadioButton.Checked;
 
-            UInt16 Ain1Data;
-            rtn = CheckAin1(out Ain1Data);
+            UInt16 AinMv;
+            rtn = CheckAin1(out AinMv);
             if ("" == rtn)
-                UserSetting.Ain1Mv = Ain1Data;
+                UserSetting.Ain1Mv = AinMv;
             else
                 MessageBox.Show(rtn);
             // The Ain1 on-flag is saved whether or not its millivolt value was accepted.
             UserSetting.Ain1OnChecked = Ain1OnCheckBox.Checked;
 
-            rtn = CheckAin2(out Ain1Data);
+            rtn = CheckAin2(out AinMv);
             if ("" == rtn)
-                UserSetting.Ain2Mv = Ain1Data;
+                UserSetting.Ain2Mv = AinMv;
             else
                 MessageBox.Show(rtn);
             UserSetting.Ain2OnChecked = Ain2OnCheckBox.Checked;
 
-            byte Ain3Data;
-            rtn = CheckAin3(out Ain3Data);
+            byte AinLevel;
+            rtn = CheckAin3(out AinLevel);
             if ("" == rtn)
-                UserSetting.Ain3Level = Ain3Data;
+                UserSetting.Ain3Level = AinLevel;
             else
                 MessageBox.Show(rtn);
             UserSetting.Ain3OnChecked = Ain3OnCheckBox.Checked;
 
-            rtn = CheckAin4(out Ain3Data);
+            rtn = CheckAin4(out AinLevel);
             if ("" == rtn)
-                UserSetting.Ain4Level = Ain3Data;
+                UserSetting.Ain4Level = AinLevel;
             else
                 MessageBox.Show(rtn);
             UserSetting.Ain4OnChecked = Ain4OnCheckBox.Checked;
 
-            UInt16 Fin1Data;
-            rtn = CheckFin1(out Fin1Data);
+            UInt16 FinShortData;
+            rtn = CheckFin1(out FinShortData);
             if ("" == rtn)
-                UserSetting.Fin1Data = Fin1Data;
+                UserSetting.Fin1Data = FinShortData;
             else
                 MessageBox.Show(rtn);
             UserSetting.Fin1OnChecked = Fin1OnCheckBox.Checked;
 
-            rtn = CheckFin2(out Fin1Data);
+            rtn = CheckFin2(out FinShortData);
             if ("" == rtn)
-                UserSetting.Fin2Data = Fin1Data;
+                UserSetting.Fin2Data = FinShortData;
             else
                 MessageBox.Show(rtn);
             UserSetting.Fin2OnChecked = Fin2OnCheckBox.Checked;
 
-            uint Fin3Data;
-            rtn = CheckFin3(out Fin3Data);
+            uint FinLongData;
+            rtn = CheckFin3(out FinLongData);
             if ("" == rtn)
-                UserSetting.Fin3Data = Fin3Data;
+                UserSetting.Fin3Data = FinLongData;
             else
                 MessageBox.Show(rtn);
             UserSetting.Fin3OnChecked = Fin3OnCheckBox.Checked;
 
-            rtn = CheckFin4(out Fin3Data);
+            rtn = CheckFin4(out FinLongData);
             if ("" == rtn)
-                UserSetting.Fin4Data = Fin3Data;
+                UserSetting.Fin4Data = FinLongData;
             else
                 MessageBox.Show(rtn);
             UserSetting.Fin4OnChecked = Fin4OnCheckBox.Checked;
@@ -458,24 +458,24 @@ namespace DeviceEmulator
 		/// </summary>
 		public void OnDataReceived(IAsyncResult asyn)
 		{
-			SocketPacket theSockId = (SocketPacket)asyn.AsyncState;
+			SocketPacket theSocPkt = (SocketPacket)asyn.AsyncState;
 			try
 			{
 				// A count of 0 means the peer closed the connection. That case goes to the
 				// shutdown branch below.
-				int bytesRead = theSockId.thisSocket.EndReceive(asyn);
+				int bytesRead = theSocPkt.thisSocket.EndReceive(asyn);
 				if (bytesRead != 0)
 				{
 					// The trace shows only the first byte, because the replies handled here are
 					// decided by it.
-					string s = string.Format("state={0}rx count={1} data={2}\n", state, bytesRead, theSockId.dataBuffer[0]);
+					string s = string.Format("state={0}rx count={1} data={2}\n", state, bytesRead, theSocPkt.dataBuffer[0]);
 					Trace.Write(s);
 					switch (state)
 					{
 						case EmulatorState.tryToAuthorization:
 							// The first byte is the server's authorization code. Any failure drops
 							// back to connected so the user can retry.
-							switch (theSockId.dataBuffer[0])
+							switch (theSocPkt.dataBuffer[0])
 							{
 								case Protocol.AnswerOk:
 									SetMode(EmulatorState.authorized, "ANSWER OK");
@@ -490,7 +490,7 @@ namespace DeviceEmulator
 									SetMode(EmulatorState.connected, "ANSWER FORMAT ERROR");
 									break;
 								default:
-									string text = string.Format("UNKNOWN ANSWER={0}\n", theSockId.dataBuffer[0]);
+									string text = string.Format("UNKNOWN ANSWER={0}\n", theSocPkt.dataBuffer[0]);
 									SetMode(EmulatorState.connected, text);
 									break;
 							}
@@ -499,7 +499,7 @@ namespace DeviceEmulator
 						case EmulatorState.autoTryToAuthorization:
 							// In auto mode an unlisted code changes nothing, and the state stays
 							// autoTryToAuthorization.
-							switch (theSockId.dataBuffer[0])
+							switch (theSocPkt.dataBuffer[0])
 							{
 								case Protocol.AnswerOk:
 									SetMode(EmulatorState.autoAuthorized, "ANSWER OK");
@@ -523,13 +523,13 @@ namespace DeviceEmulator
                                 case DeviceTypeName.NexTrack:
                                     // A data reply is accepted only as the single byte AnswerOk.
                                     // Anything else, including extra bytes, is reported as unknown.
-                                    if (bytesRead == 1 && theSockId.dataBuffer[0] == Protocol.AnswerOk)
+                                    if (bytesRead == 1 && theSocPkt.dataBuffer[0] == Protocol.AnswerOk)
                                     {
                                         SetMode(EmulatorState.sendOk, "ANSWER OK");
                                     }
                                     else
                                     {
-                                        string text = string.Format("UNKNOWN ANSWER={0} bytesRead={1}\n", theSockId.dataBuffer[0], bytesRead);
+                                        string text = string.Format("UNKNOWN ANSWER={0} bytesRead={1}\n", theSocPkt.dataBuffer[0], bytesRead);
                                         SetMode(EmulatorState.connected, text);
                                     }
                                     break;
@@ -537,14 +537,14 @@ namespace DeviceEmulator
                                     // The reply is expected to be 4 bytes, with the last byte
                                     // holding the number of points received. A count of 0 is
                                     // treated as an unknown answer.
-                                    if (bytesRead == 4 && theSockId.dataBuffer[3] != 0)
+                                    if (bytesRead == 4 && theSocPkt.dataBuffer[3] != 0)
                                     {
-                                        string text = string.Format("ANSWER OK, points received={0}\n", theSockId.dataBuffer[3]);
+                                        string text = string.Format("ANSWER OK, points received={0}\n", theSocPkt.dataBuffer[3]);
                                         SetMode(EmulatorState.connected, text);
                                     }
                                     else
                                     {
-                                        string text = string.Format("UNKNOWN ANSWER={0} bytesRead={1}\n", theSockId.dataBuffer[0], bytesRead);
+                                        string text = string.Format("UNKNOWN ANSWER={0} bytesRead={1}\n", theSocPkt.dataBuffer[0], bytesRead);
                                         SetMode(EmulatorState.connected, text);
                                     }
                                     break;
@@ -560,8 +560,8 @@ namespace DeviceEmulator
 				else
 				{
 					// The send side is shut down before Close after the remote end has closed.
-					theSockId.thisSocket.Shutdown(SocketShutdown.Send);
-					theSockId.thisSocket.Close();
+					theSocPkt.thisSocket.Shutdown(SocketShutdown.Send);
+					theSocPkt.thisSocket.Close();
 					SetMode(EmulatorState.disconnected, null);
 					Trace.Write("Socket has been closed\n");
 				}

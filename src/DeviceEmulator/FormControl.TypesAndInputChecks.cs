@@ -557,9 +557,9 @@ namespace DeviceEmulator
         /// </summary>
         private void DU02MOnCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ushort du02ValueMv;
-            sbyte du02qFactor;
-            string result = CheckRS485Fuel2(out du02qFactor, out du02ValueMv);
+            ushort du02N;
+            sbyte du02T;
+            string result = CheckRS485Fuel2(out du02T, out du02N);
             // An empty result means the input is valid or disabled, so a message box appears only
             // on an actual error.
             if (result != "") MessageBox.Show(result);
@@ -571,29 +571,29 @@ namespace DeviceEmulator
         /// </summary>
         private void Fin1OnCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ushort fuel2Data;
-            string result = CheckFin1(out fuel2Data);
+            ushort finData;
+            string result = CheckFin1(out finData);
             if (result != "") MessageBox.Show(result);
         }
 
         private void Fin2OnCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            ushort fuel2Data;
-            string result = CheckFin2(out fuel2Data);
+            ushort finData;
+            string result = CheckFin2(out finData);
             if (result != "") MessageBox.Show(result);
         }
 
         private void Fin3OnCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            uint can1LineData;
-            string result = CheckFin3(out can1LineData);
+            uint finData;
+            string result = CheckFin3(out finData);
             if (result != "") MessageBox.Show(result);
         }
 
         private void Fin4OnCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            uint can2LineData;
-            string result = CheckFin4(out can2LineData);
+            uint finData;
+            string result = CheckFin4(out finData);
             if (result != "") MessageBox.Show(result);
         }
     }
