@@ -157,10 +157,7 @@ namespace DeviceEmulator
             while (str.Length < len)
                 str = '0' + str;
 
-            Byte[] imei_bytes = Encoding.UTF8.GetBytes(str);
-            List<Byte> imeiArray = imei_bytes.ToList();
-
-            return imeiArray.ToArray();
+            return Encoding.UTF8.GetBytes(str);
         }
 
         /// <summary>
@@ -447,7 +444,7 @@ namespace DeviceEmulator
             Int32 lat;
             Int32 lon;
             Int32 Proc = 0;
-            Byte[] temp_array = new Byte[4];
+            Byte[] temp_array;
             // Room for the header and 50 points of 22 bytes, each with all 19 components of 7 bytes.
             Byte[] Sbuff = new Byte[6 + 50 * (22 + 19 * 7)];
 
@@ -479,7 +476,7 @@ namespace DeviceEmulator
                 double latMin = latDec - latOS;
                 latMin = latMin * 100; latMin = latMin / 60;
                 latOS += latMin;
-                lat = (Int32)((Double)latOS * 1e07);
+                lat = (Int32)(latOS * 1e07);
 
                 // BitConverter follows machine byte order, which is little-endian on the
                 // Windows/x86 targets of .NET Framework. This matches the explicit low-byte-first
@@ -498,7 +495,7 @@ namespace DeviceEmulator
                 lonMin = lonMin * 100; lonMin = lonMin / 60;
                 lonOS += lonMin;
 
-                lon = (Int32)((Double)lonOS * 1e07);
+                lon = (Int32)(lonOS * 1e07);
 
                 temp_array = BitConverter.GetBytes(lon);
                 Sbuff[Proc++] = temp_array[0];
@@ -520,13 +517,12 @@ namespace DeviceEmulator
                 // the sent byte is 25 + 192 = 217.
                 Byte NumSat = 12, NumSatGPS = 25;
                 Byte NumSat_GPS = (Byte)(NumSatGPS + (NumSat << 4));
-                Sbuff[Proc++] = (byte)NumSat_GPS; //number of satellites
+                Sbuff[Proc++] = NumSat_GPS; //number of satellites
 
-                Sbuff[Proc++] = (byte)55;//Battery level
-                Sbuff[Proc++] = (byte)12;//power level
+                Sbuff[Proc++] = 55;//Battery level
+                Sbuff[Proc++] = 12;//power level
 
-                Byte tt = 0;
-                Sbuff[Proc++] = tt;//Analog input
+                Sbuff[Proc++] = 0;//Analog input
 
                 // This reserves one byte for the component count of this point. It is filled in at
                 // the end of the loop body, once the number of enabled components is known.
@@ -564,9 +560,8 @@ namespace DeviceEmulator
                     // unsigned, so -5 is sent as 251.
                     Sbuff[Proc++] = (byte)System.Convert.ToSByte(RS485Fuel2T.Text); //  tempN
                     // Two zero bytes pad this component to the common 7-byte size.
-                    temp = 0;
-                    Sbuff[Proc++] = (byte)temp;
-                    Sbuff[Proc++] = (byte)(temp >> 8);   // reserved
+                    Sbuff[Proc++] = 0x00;
+                    Sbuff[Proc++] = 0x00;   // reserved
                 }
 
                 if (RS485RFIDOnCheckBox.Checked)

@@ -21,10 +21,9 @@ namespace DeviceEmulator
 			n1 /= 60;
 			m1 += n1;
 			int i1 = (int)(m1 * 10000000);
-			byte[] b1 = new byte[4];
 			// BitConverter uses machine byte order. On little-endian Windows this puts the low
 			// byte first, like the other fields of this packet.
-			b1 = BitConverter.GetBytes(i1);
+			byte[] b1 = BitConverter.GetBytes(i1);
 
 			// This uses the same minutes-to-degrees conversion as lat: 130 + 58.3416/60 ≈
 			// 130.97236, sent as an int scaled by 10^7.
@@ -36,12 +35,10 @@ namespace DeviceEmulator
 			n2 /= 60;
 			m2 += n2;
 			int i2 = (int)(m2 * 10000000);
-			byte[] b2 = new byte[4];
-			b2 = BitConverter.GetBytes(i2);		
+			byte[] b2 = BitConverter.GetBytes(i2);
 			short speed = 120;
-			ushort  ut;
-			ut = 490;
-			ushort alt = ut;
+			ushort ut;
+			ushort alt = 490;
 
 			ushort course = 210;
 
@@ -106,19 +103,11 @@ namespace DeviceEmulator
 				// Only the low byte of speed is written.
 				msg[n++] = (Byte)speed;
 
-				unchecked
-				{
-				ut = (ushort)alt;
-				msg[n++] = (Byte)ut;
-				msg[n++] = (Byte)((ut >> 8));
-				}
-			
-				unchecked
-				{
-				ut = (ushort)course;
-				msg[n++] = (Byte)ut;
-				msg[n++] = (Byte)((ut >> 8));
-				}
+				msg[n++] = (Byte)alt;
+				msg[n++] = (Byte)(alt >> 8);
+
+				msg[n++] = (Byte)course;
+				msg[n++] = (Byte)(course >> 8);
 				msg[n++] = satCnt;
 
 				msg[n++] = pdop;
@@ -403,7 +392,7 @@ namespace DeviceEmulator
 					f <<= 3;
 					unchecked
 					{
-					ut = (ushort)300;
+					ut = 300;
 					msg[n++] = 0x80;
 					msg[n++] = (Byte)(f | length);
 					msg[n++] = (Byte)ut;
@@ -499,7 +488,6 @@ namespace DeviceEmulator
 			pack.Add(0x00);
 			/// GPS element
 			//Longitude 4 bytes
-			byte[] longitude = new byte[4];
 			// The same minutes-to-degrees conversion is used here: 27 + 41.5555/60 ≈ 27.6925917,
 			// about 276925916 after scaling. The bytes are added in reverse order to send the int
 			// big-endian.
@@ -511,13 +499,12 @@ namespace DeviceEmulator
 			n1 /= 60;
 			m1 += n1;
 			int i1 = (int)(m1 * 10000000);
-			longitude = BitConverter.GetBytes(i1);
+			byte[] longitude = BitConverter.GetBytes(i1);
 			pack.Add(longitude[3]);
 			pack.Add(longitude[2]);
 			pack.Add(longitude[1]);
 			pack.Add(longitude[0]);
 			//Latitude 4 bytes
-			byte[] latitude = new byte[4];
 			var lat = 53.530075;
 			double n2, m2;
 			m2 = Math.Floor(lat);
@@ -526,7 +513,7 @@ namespace DeviceEmulator
 			n2 /= 60;
 			m2 += n2;
 			int i2 = (int)(m2 * 10000000);
-			latitude = BitConverter.GetBytes(i2);
+			byte[] latitude = BitConverter.GetBytes(i2);
 			pack.Add(latitude[3]);
 			pack.Add(latitude[2]);
 			pack.Add(latitude[1]);
@@ -719,7 +706,7 @@ namespace DeviceEmulator
 			// text, and n is 0 unless a valid N in 0..4096 was read.
 			string ret = "";
 			Int32 N = 0;
-			n = (UInt16)N;
+			n = 0;
 
 			if (RS485Fuel1OnCheckBox.Checked)
 			{
@@ -764,8 +751,8 @@ namespace DeviceEmulator
 			string ret = "";
 			Int32 T = 0;
 			Int32 N = 0;
-			t = (SByte)T;
-			n = (UInt16)N;
+			t = 0;
+			n = 0;
 
 			if (RS485Fuel2OnCheckBox.Checked)
 			{
@@ -832,13 +819,7 @@ namespace DeviceEmulator
 			Int32 id2i = 0;
 			Int32 id3i = 0;
 			Int32 id4i = 0;
-			byte Id0, Id1, Id2, Id3, Id4;
-			Id0 = Id1 = Id2 = Id3 = Id4 = 0;
-			id0 = Id0;
-			id1 = Id1;
-			id2 = Id2;
-			id3 = Id3;
-			id4 = Id4;
+			id0 = id1 = id2 = id3 = id4 = 0;
 
 			if (RS485RFIDOnCheckBox.Checked)
 			{

@@ -168,13 +168,12 @@ namespace DeviceEmulator
 
             Fin3OnCheckBox.Checked = UserSetting.Fin3OnChecked;
             Fin3Data.Text = UserSetting.Fin3Data.ToString();
-            uint FinLongData = 0;
+            uint FinLongData;
             CheckFin3(out FinLongData);
             Fin3Data.Text = FinLongData.ToString();
 
             Fin4OnCheckBox.Checked = UserSetting.Fin4OnChecked;
             Fin4Data.Text = UserSetting.Fin4Data.ToString();
-            FinLongData = 0;
             CheckFin4(out FinLongData);
             Fin4Data.Text = FinLongData.ToString();
         }

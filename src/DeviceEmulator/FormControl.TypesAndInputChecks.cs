@@ -98,7 +98,7 @@ namespace DeviceEmulator
         {
             string result = "";
             int tmpMv = 0;
-            mv = (UInt16)tmpMv;
+            mv = 0;
             if (Ain1OnCheckBox.Checked == true)
             {
                 Ain1ID.Visible = true;
@@ -156,7 +156,7 @@ namespace DeviceEmulator
         {
             string result = "";
             int tmpMv = 0;
-            mv = (UInt16)tmpMv;
+            mv = 0;
             if (Ain2OnCheckBox.Checked == true)
             {
                 Ain2ID.Visible = true;
